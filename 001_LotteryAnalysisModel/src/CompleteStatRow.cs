@@ -1,0 +1,86 @@
+using System;
+
+namespace LotteryAnalysis.Model {
+	public class CompleteStatRow {
+		
+		/// <summary>
+		/// This value is shared by every instance and nothing here sets it.
+		/// </summary>
+		public static int TotalGames;
+		
+		private StatRow overall;
+		private StatRow last20;
+
+		public int Number {
+			get { return overall.Number; }
+		}
+
+		public int Counter {
+			get { return overall.Counter; }
+		}
+
+		public int OverallRank {
+			get { return overall.Rank; }
+		}
+
+		public int Counter20 {
+			get { return last20.Counter; }
+		}
+
+		public int Last20Rank {
+			get { return last20.Rank; }
+			// The setter writes through to the wrapped last20 row, so the new rank is visible to
+			// anyone holding that row.
+			set { last20.Rank = value;  }
+		}
+
+		/// <summary>
+		/// Both rows must describe the same number, because all values except Counter20 and
+		/// Last20Rank come from overall.
+		/// </summary>
+		public CompleteStatRow(StatRow overall, StatRow last20) {
+			if (overall.Number != last20.Number) throw new ApplicationException("overall and last20 number value does not match!");
+
+			this.overall = overall;
+			this.last20 = last20;
+        }
+
+		/// <summary>
+		/// This value is stored only. Nothing here computes it.
+		/// </summary>
+		public double HitChance {
+			get;
+			set;
+		}
+
+		public int Doubles {
+			get { return overall.Doubles; }
+		}
+
+		public int Triples {
+            get { return overall.Triples; }
+		}
+
+		public int Quadruples {
+			get { return overall.Quadruples; }
+
+		}
+
+		public int Quintuples {
+			get { return overall.Quintuples; }
+		}
+
+		public int SixInRow {
+			get { return overall.SixInRow; }
+		}
+
+		public int MaxDroughts {
+			get { return overall.MaxDroughts; }
+		}
+
+		public int LastDroughts {
+			get { return overall.LastDroughts; }
+		}
+
+	}
+}
