@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
 
 namespace LotteryAnalysis.Model {
 	public class CompleteStatRow {
@@ -82,5 +84,45 @@ namespace LotteryAnalysis.Model {
 			get { return overall.LastDroughts; }
 		}
 
+	}
+
+	public class CompleteStatRowComparer : IComparer<CompleteStatRow> {
+		private int column;
+		private int sortModifier = 1;
+
+		/// <summary>
+		/// column is the index of the statistics grid's column: 0 Number, 1 Counter,
+		/// 2 OverallRank, 3 Counter20, 4 Last20Rank, 5 HitChance, 6 Doubles, 7 Triples,
+		/// 8 Quadruples, 9 Quintuples, 10 MaxDroughts and 11 LastDroughts.
+		/// </summary>
+		public CompleteStatRowComparer(int column, SortOrder order) {
+			this.column = column;
+			if (order == SortOrder.Descending) sortModifier = -1;
+		}
+
+		#region IComparer<CompleteStatRow> Members
+
+		public int Compare(CompleteStatRow x, CompleteStatRow y) {
+			return sortModifier * ColumnValue(x).CompareTo(ColumnValue(y));
+		}
+
+		#endregion
+
+		private double ColumnValue(CompleteStatRow row) {
+			switch (column) {
+				case 1: return row.Counter;
+				case 2: return row.OverallRank;
+				case 3: return row.Counter20;
+				case 4: return row.Last20Rank;
+				case 5: return row.HitChance;
+				case 6: return row.Doubles;
+				case 7: return row.Triples;
+				case 8: return row.Quadruples;
+				case 9: return row.Quintuples;
+				case 10: return row.MaxDroughts;
+				case 11: return row.LastDroughts;
+				default: return row.Number;
+			}
+		}
 	}
 }
