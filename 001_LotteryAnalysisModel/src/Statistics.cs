@@ -95,6 +95,9 @@ namespace LotteryAnalysis.Model {
 
 			for (int i = 0; i < 60; i++) basic[i] = new StatRow(i + 1);
 
+			doubles = triples = quadruples = quintuples = sixTimesInRow = 0;
+			largestDrought = largestDroughtNumber = largestCombo = largestComboNumber = 0;
+
 			int[] droughts = new int[60];
 			int[] combos = new int[60];
 
@@ -183,9 +186,9 @@ namespace LotteryAnalysis.Model {
 				// MaxDroughts.
 				basic[i].LastDroughts = droughts[i];
 
-				// Index i is even when the number i + 1 is odd, so pairs sums the counters of 1,
-				// 3, 5 and so on.
-				if (i % 2 == 0) pairs += basic[i].Counter; else odds += basic[i].Counter;
+				// Index i is odd when the number i + 1 is even, so pairs sums the counters of 2,
+				// 4, 6 and so on.
+				if (i % 2 == 1) pairs += basic[i].Counter; else odds += basic[i].Counter;
 			}
 
 			avgCounter = (pairs + odds) / 60.0;
