@@ -73,6 +73,7 @@ namespace LotteryAnalysis
             DialogResult result = openFileDialog1.ShowDialog();
             if (result == DialogResult.OK)
             {
+                dataset.Games.Clear();
                 Stream stream = openFileDialog1.OpenFile();
                 StreamReader reader = new StreamReader(stream);
                 while (!reader.EndOfStream)
@@ -91,7 +92,7 @@ namespace LotteryAnalysis
                     bool valid_id = int.TryParse(values[0], out id);
                     bool valid_x1, valid_x2, valid_x3,
                          valid_x4, valid_x5, valid_x6, valid_dateTime;
-                    valid_dateTime = DateTime.TryParse(values[1], out dt);
+                    valid_dateTime = DateTime.TryParseExact(values[1], "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out dt);
                     valid_x1 = int.TryParse(values[2], out x1);
                     valid_x2 = int.TryParse(values[3], out x2);
                     valid_x3 = int.TryParse(values[4], out x3);
@@ -272,6 +273,7 @@ namespace LotteryAnalysis
 
             ticketsBindingSource.DataSource = lottery.Tickets;
             ticketsBindingSource.ResetBindings(false);
+            txtTotal.Text = lottery.Tickets.Count.ToString();
 
             SaveData();
 
@@ -408,6 +410,7 @@ namespace LotteryAnalysis
         {
             SaveData();
             ticketsBindingSource.ResetBindings(false);
+            txtTotal.Text = lottery.Tickets.Count.ToString();
             RefreshStatistics();
         }
 
