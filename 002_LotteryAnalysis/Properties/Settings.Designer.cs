@@ -15,6 +15,13 @@ namespace LotteryAnalysis.Properties {
             }
         }
         
+        public override void Save() {
+            // Mono saves a setting that still holds its default value as an empty string, which
+            // reads back as Color.Empty: setting it marks it as changed, so its value is written.
+            highlightColor = highlightColor;
+            base.Save();
+        }
+        
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         public string lang {

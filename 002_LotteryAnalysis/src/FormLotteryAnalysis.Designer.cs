@@ -159,6 +159,7 @@ namespace LotteryAnalysis
             this.gridOrderedGames.Name = "gridOrderedGames";
             this.gridOrderedGames.ReadOnly = true;
             this.gridOrderedGames.RowHeaderMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.gridOrderedGames_RowHeaderMouseClick);
+            this.gridOrderedGames.MouseClick += new System.Windows.Forms.MouseEventHandler(this.gridOrderedGames_MouseClick);
             this.gridOrderedGames.RowsRemoved += new System.Windows.Forms.DataGridViewRowsRemovedEventHandler(this.gridOrderedGames_RowsRemoved);
             this.gridOrderedGames.KeyDown += new System.Windows.Forms.KeyEventHandler(this.gridOrderedGames_KeyDown);
             // 
@@ -231,8 +232,7 @@ namespace LotteryAnalysis
             // 
             // ticketsBindingSource
             // 
-            this.ticketsBindingSource.DataMember = "Tickets";
-            this.ticketsBindingSource.DataSource = this.lotteryBindingSource;
+            this.ticketsBindingSource.DataSource = typeof(LotteryAnalysis.Model.Ticket);
             // 
             // lotteryBindingSource
             // 

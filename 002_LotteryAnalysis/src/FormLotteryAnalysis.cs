@@ -496,6 +496,15 @@ namespace LotteryAnalysis
             btnHighlight_Click(this, EventArgs.Empty);
         }
 
+        private void gridOrderedGames_MouseClick(object sender, MouseEventArgs e)
+        {
+            // Mono's DataGridView raises no RowHeaderMouseClick: under Mono a click on a row
+            // header is handed on to it from here.
+            DataGridView.HitTestInfo hit = gridOrderedGames.HitTest(e.X, e.Y);
+            if (hit.Type == DataGridViewHitTestType.RowHeader && Type.GetType("Mono.Runtime") != null)
+                gridOrderedGames_RowHeaderMouseClick(sender, new DataGridViewCellMouseEventArgs(-1, hit.RowIndex, e.X, e.Y, e));
+        }
+
         private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
         {
             AboutBox1 aboutForm = new AboutBox1();
