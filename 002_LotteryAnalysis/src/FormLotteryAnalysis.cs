@@ -470,6 +470,9 @@ namespace LotteryAnalysis
                         cell.Style.BackColor = Color.Empty;
                 }
             }
+            // Mono repaints no cell whose style changed, so both grids are repainted whole.
+            gridOrderedGames.Invalidate();
+            gridStatistics.Invalidate();
         }
 
         private void btnPickupColor_Click(object sender, EventArgs e)
