@@ -522,11 +522,8 @@ namespace LotteryAnalysis
             //with a simple click
             if (!deleteRowConfirmed)
                 return;
-            //After deleting the last row, a bogus event is raised with e.RowIndex equal to this.rows.count.
-            //Filtering out invalid indexes.
-            if (!(e.RowIndex < this.gridOrderedGames.Rows.Count))
-                return;
             SaveData();
+            txtTotal.Text = lottery.Tickets.Count.ToString();
 
             deleteRowConfirmed = false;
 

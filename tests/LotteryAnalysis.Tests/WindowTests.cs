@@ -197,13 +197,14 @@ namespace LotteryAnalysis.Tests
             SaveThreeDraws();
             FormLotteryAnalysis form = Open<FormLotteryAnalysis>();
             DataGridView grid = Get<DataGridView>(form, "gridOrderedGames");
-            grid.CurrentCell = grid.Rows[0].Cells[0];
-            grid.Rows[0].Selected = true;
+            grid.CurrentCell = grid.Rows[2].Cells[0];
+            grid.Rows[2].Selected = true;
             Call(grid, "OnKeyDown", new KeyEventArgs(Keys.Delete));
 
-            Assert.Equal(new[] { 2, 1 }, Column(grid, 0));
-            Assert.Equal(new[] { 2, 1 }, ReadSaved().Tickets.Select(t => t.Id));
-            Assert.Equal(0, Get<DataGridView>(form, "gridStatistics").Rows[59].Cells[1].Value);
+            Assert.Equal(new[] { 3, 2 }, Column(grid, 0));
+            Assert.Equal(new[] { 3, 2 }, ReadSaved().Tickets.Select(t => t.Id));
+            Assert.Equal(0, Get<DataGridView>(form, "gridStatistics").Rows[46].Cells[1].Value);
+            Assert.Equal("2", Get<TextBox>(form, "txtTotal").Text);
         }
 
         [Fact]
