@@ -106,6 +106,7 @@ namespace LotteryAnalysis
                         dataset.Games.AddGamesRow(id, dt, x1, x2, x3, x4, x5, x6);
                     }
                 }
+                reader.Close();
                 btnOrderedGames_Click(sender, e);
             }
         }
@@ -120,12 +121,13 @@ namespace LotteryAnalysis
             if (!Directory.Exists(appDataPath))
                 Directory.CreateDirectory(appDataPath);
 
-            FileStream stream = new FileStream(dataFullPath, FileMode.Create);
+            MemoryStream stream = new MemoryStream();
             BinaryFormatter formatter = new BinaryFormatter();
 
             try
             {
                 formatter.Serialize(stream, lottery);
+                File.WriteAllBytes(dataFullPath, stream.ToArray());
             }
             catch (System.Runtime.Serialization.SerializationException)
             {
@@ -149,6 +151,7 @@ namespace LotteryAnalysis
             {
                 FileStream stream = new FileStream(dataBinaryFullPath, FileMode.Open);
                 BinaryFormatter formatter = new BinaryFormatter();
+                formatter.Binder = new LotteryBinder();
 
                 try
                 {
@@ -156,6 +159,7 @@ namespace LotteryAnalysis
                 }
                 catch (System.Runtime.Serialization.SerializationException)
                 {
+                    lottery = new Model.Lottery();
                 }
                 finally
                 {
@@ -308,7 +312,7 @@ namespace LotteryAnalysis
                 int.TryParse(txtTen6.Text, out x6);
             foreach (Ticket ticket in lottery.Tickets)
             {
-                bool add = false;
+                bool add = x1 != -1 || x2 != -1 || x3 != -1 || x4 != -1 || x5 != -1 || x6 != -1;
                 if (x1 != -1)
                     add = ticket.Find(x1);
                 if ((x2 != -1) && add)
@@ -366,13 +370,19 @@ namespace LotteryAnalysis
             if (result == DialogResult.OK)
             {
                 StreamWriter writer = new StreamWriter(saveFileDialog1.FileName);
-                writer.WriteLine("Concurso;Data;Dezena1;Dezena2;Dezena3;Dezena4;Dezena5;Dezena6");
-                foreach (Ticket ticket in lottery.Tickets)
+                try
                 {
-                    writer.WriteLine($"{ticket.Id};{ticket.When.ToString("dd/MM/yyyy")};{ticket.Ten1};{ticket.Ten2};{ticket.Ten3};{ticket.Ten4};{ticket.Ten5};{ticket.Ten6}");
+                    writer.WriteLine("Concurso;Data;Dezena1;Dezena2;Dezena3;Dezena4;Dezena5;Dezena6");
+                    foreach (Ticket ticket in lottery.Tickets)
+                    {
+                        writer.WriteLine($"{ticket.Id};{ticket.When.ToString("dd/MM/yyyy")};{ticket.Ten1};{ticket.Ten2};{ticket.Ten3};{ticket.Ten4};{ticket.Ten5};{ticket.Ten6}");
+                    }
                 }
-                writer.Close();
-                writer.Dispose();
+                finally
+                {
+                    writer.Close();
+                    writer.Dispose();
+                }
             }
         }
 
@@ -525,7 +535,8 @@ namespace LotteryAnalysis
             SaveData();
             txtTotal.Text = lottery.Tickets.Count.ToString();
 
-            deleteRowConfirmed = false;
+            if (gridOrderedGames.SelectedRows.Count == 0)
+                deleteRowConfirmed = false;
 
             RefreshStatistics();
         }
@@ -533,7 +544,14 @@ namespace LotteryAnalysis
         private void gridOrderedGames_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Delete)
+            {
                 deleteRowConfirmed = true;
+                // After a search the grid shows a copy of the draws, so the selected ones are taken
+                // out of the lottery here.
+                if (ticketsBindingSource.DataSource != lottery.Tickets)
+                    foreach (DataGridViewRow row in gridOrderedGames.SelectedRows)
+                        lottery.Tickets.Remove((Ticket)row.DataBoundItem);
+            }
         }
 
         private void toolStripComboBoxLanguage_SelectedIndexChanged(object sender, EventArgs e)
@@ -545,6 +563,24 @@ namespace LotteryAnalysis
                 LotteryAnalysis.Properties.Settings.Default.Save();
             }
             MessageBox.Show("Changes will only take effect after you restart the application");
+        }
+
+        /// <summary>
+        /// Lets lottery.bin, which any user may write, bring back a lottery and its draws and no
+        /// other type.
+        /// </summary>
+        private class LotteryBinder : System.Runtime.Serialization.SerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                if (typeName == typeof(Model.Lottery).FullName)
+                    return typeof(Model.Lottery);
+                if (typeName == typeof(Ticket).FullName)
+                    return typeof(Ticket);
+                if (typeName.StartsWith("System.Collections.Generic.List`1[[" + typeof(Ticket).FullName + ","))
+                    return typeof(List<Ticket>);
+                throw new System.Runtime.Serialization.SerializationException(typeName);
+            }
         }
     }
 }

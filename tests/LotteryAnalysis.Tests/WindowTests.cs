@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
 using System.Linq;
+using System.Runtime.Serialization.Formatters.Binary;
 using System.Threading;
 using System.Windows.Forms;
 using LotteryAnalysis.Model;
@@ -10,6 +12,9 @@ using Xunit;
 
 namespace LotteryAnalysis.Tests
 {
+    [Serializable]
+    public class ForeignLottery : Lottery { }
+
     public class WindowTests : DataFile
     {
         [Fact]
@@ -26,6 +31,15 @@ namespace LotteryAnalysis.Tests
             Assert.Equal(byLast20Rank.Select(row => (int)row.Cells[3].Value).OrderByDescending(c => c), byLast20Rank.Select(row => (int)row.Cells[3].Value));
             Assert.Equal(2 / 3.0, (double)statistics.Rows[4].Cells[5].Value, 10);
             Assert.Contains("Most times drawn: 2" + Environment.NewLine, Get<RichTextBox>(form, "txtLog").Text);
+
+            // A lottery.bin that names a type other than the program's own is not read: the start shows no draws.
+            Lottery foreign = new ForeignLottery();
+            foreign.Add(1, new DateTime(2020, 12, 5), 5, 9, 12, 20, 33, 47);
+            using (Stream stream = File.Create(BinPath))
+                new BinaryFormatter().Serialize(stream, foreign);
+            form = Open<FormLotteryAnalysis>();
+            Assert.IsType<Lottery>(Get<Lottery>(form, "lottery"));
+            Assert.Equal("0", Get<TextBox>(form, "txtTotal").Text);
         }
 
         [Fact]
