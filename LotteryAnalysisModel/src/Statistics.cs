@@ -103,10 +103,10 @@ namespace LotteryAnalysis.Model {
 
 			// Sorting a copy in ascending Id order lets streaks and gaps be counted draw by draw
 			// without reordering the shared list.
-			List<Ticket> noteExerciseList = new List<Ticket>(tickets);
-			noteExerciseList.Sort(new TicketComparer());
+			List<Ticket> ascendingTickets = new List<Ticket>(tickets);
+			ascendingTickets.Sort(new TicketComparer());
 			
-			foreach (Ticket ticket in noteExerciseList) {
+			foreach (Ticket ticket in ascendingTickets) {
 				// Values outside 1..60 are skipped, so such a draw adds nothing to the counters or
 				// to the current streak.
 				if ((ticket.Ten1 > 0) && (ticket.Ten1 <= 60)) { basic[ticket.Ten1 - 1].Counter++; combos[ticket.Ten1 - 1]++; }
