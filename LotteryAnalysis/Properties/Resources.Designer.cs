@@ -84,9 +84,9 @@ namespace LotteryAnalysis.Properties {
             }
         }
         
-        internal static string overallPairs {
+        internal static string overallEvens {
             get {
-                return ResourceManager.GetString("overallPairs");
+                return ResourceManager.GetString("overallEvens");
             }
         }
         

@@ -247,7 +247,7 @@ namespace LotteryAnalysis
             totalMaxDroughts /= list2.Count;
             txtLog.AppendText($"{ LotteryAnalysis.Properties.Resources.avgMaxDrought }: {totalMaxDroughts:f2}{ Environment.NewLine }");
             txtLog.AppendText(Environment.NewLine);
-            txtLog.AppendText($"{ LotteryAnalysis.Properties.Resources.overallPairs}: {stat1.PairsPercent:p2}{ Environment.NewLine }");
+            txtLog.AppendText($"{ LotteryAnalysis.Properties.Resources.overallEvens}: {stat1.EvensPercent:p2}{ Environment.NewLine }");
             txtLog.AppendText($"{ LotteryAnalysis.Properties.Resources.overallOdds}: {stat1.OddsPercent:p2}{ Environment.NewLine }");
 
             completeStatRowBindingSource.DataSource = completeStatTable;

@@ -19,9 +19,9 @@ namespace LotteryAnalysis.Model {
 		int quintuples = 0;
 		int sixTimesInRow = 0;
 
-		int pairs, odds;
+		int evens, odds;
 
-		double pairsPercent;
+		double evensPercent;
 		double oddsPercent;
 		double avgCounter;
 
@@ -70,8 +70,8 @@ namespace LotteryAnalysis.Model {
 			get { return largestComboNumber; }
 		}
 
-		public double PairsPercent {
-			get { return pairsPercent; }
+		public double EvensPercent {
+			get { return evensPercent; }
 		}
 		public double OddsPercent {
 			get { return oddsPercent; }
@@ -177,7 +177,7 @@ namespace LotteryAnalysis.Model {
 			maxCounter = rows[0].Counter;
 			minCounter = rows[59].Counter;
 
-			pairs = 0;
+			evens = 0;
 			odds = 0;
 			avgCounter = 0.0;
 
@@ -186,16 +186,16 @@ namespace LotteryAnalysis.Model {
 				// MaxDroughts.
 				basic[i].LastDroughts = droughts[i];
 
-				// Index i is odd when the number i + 1 is even, so pairs sums the counters of 2,
+				// Index i is odd when the number i + 1 is even, so evens sums the counters of 2,
 				// 4, 6 and so on.
-				if (i % 2 == 1) pairs += basic[i].Counter; else odds += basic[i].Counter;
+				if (i % 2 == 1) evens += basic[i].Counter; else odds += basic[i].Counter;
 			}
 
-			avgCounter = (pairs + odds) / 60.0;
+			avgCounter = (evens + odds) / 60.0;
 
 			// Six numbers per draw form the denominator. For example, 90 out of 20 draws gives
 			// 0.75. With no draws this is 0/0 and gives NaN.
-			pairsPercent = pairs / (6.0 * tickets.Count);
+			evensPercent = evens / (6.0 * tickets.Count);
 			oddsPercent = odds / (6.0 * tickets.Count);
 		}
 	}

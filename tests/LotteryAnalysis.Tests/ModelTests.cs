@@ -39,7 +39,7 @@ namespace LotteryAnalysis.Tests
             Assert.Equal(1, stat.LargestComboNumber);
             Assert.Equal(3, stat.LargestDrought);
             Assert.Equal(12, stat.LargestDroughtNumber);
-            Assert.Equal(11 / 24.0, stat.PairsPercent, 10);
+            Assert.Equal(11 / 24.0, stat.EvensPercent, 10);
             Assert.Equal(13 / 24.0, stat.OddsPercent, 10);
         }
 
@@ -82,7 +82,7 @@ namespace LotteryAnalysis.Tests
 
             Statistics none = new Statistics(new List<Ticket>());
             Assert.Equal(0, none.MaxCounter);
-            Assert.True(double.IsNaN(none.PairsPercent));
+            Assert.True(double.IsNaN(none.EvensPercent));
         }
 
         [Fact]
@@ -90,7 +90,7 @@ namespace LotteryAnalysis.Tests
         {
             Statistics stat = new Statistics(new List<Ticket> { Draw(1, 2, 4, 6, 8, 10, 12) });
 
-            Assert.Equal(1.0, stat.PairsPercent);
+            Assert.Equal(1.0, stat.EvensPercent);
             Assert.Equal(0.0, stat.OddsPercent);
         }
 
