@@ -268,7 +268,7 @@ namespace LotteryAnalysis
             this.gridStatistics.DataSource = this.completeStatRowBindingSource;
             this.gridStatistics.Name = "gridStatistics";
             this.gridStatistics.ReadOnly = true;
-            this.gridStatistics.ColumnHeaderMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dataGridView1_ColumnHeaderMouseClick);
+            this.gridStatistics.ColumnHeaderMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.gridStatistics_ColumnHeaderMouseClick);
             // 
             // numberDataGridViewTextBoxColumn
             // 

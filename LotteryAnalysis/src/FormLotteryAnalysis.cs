@@ -424,17 +424,17 @@ namespace LotteryAnalysis
             RefreshStatistics();
         }
 
-        private Boolean crazySortMode = false;
+        private Boolean sortAscending = false;
         private Boolean deleteRowConfirmed = false;
 
-        private void dataGridView1_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+        private void gridStatistics_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
             SortOrder order = SortOrder.None;
-            if (crazySortMode)
+            if (sortAscending)
                 order = SortOrder.Ascending;
             else
                 order = SortOrder.Descending;
-            crazySortMode = !crazySortMode;
+            sortAscending = !sortAscending;
 
             List<CompleteStatRow> list2 = new List<CompleteStatRow>(completeStatTable);
             list2.Sort(new CompleteStatRowComparer(e.ColumnIndex, order));
