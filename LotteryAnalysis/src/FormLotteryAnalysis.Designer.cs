@@ -476,13 +476,13 @@ namespace LotteryAnalysis
             // 
             this.importFromCSVToolStripMenuItem.Name = "importFromCSVToolStripMenuItem";
             resources.ApplyResources(this.importFromCSVToolStripMenuItem, "importFromCSVToolStripMenuItem");
-            this.importFromCSVToolStripMenuItem.Click += new System.EventHandler(this.btnImport_Click);
+            this.importFromCSVToolStripMenuItem.Click += new System.EventHandler(this.importFromCSVToolStripMenuItem_Click);
             // 
             // exportToCSVToolStripMenuItem
             // 
             this.exportToCSVToolStripMenuItem.Name = "exportToCSVToolStripMenuItem";
             resources.ApplyResources(this.exportToCSVToolStripMenuItem, "exportToCSVToolStripMenuItem");
-            this.exportToCSVToolStripMenuItem.Click += new System.EventHandler(this.btnCSV_Click);
+            this.exportToCSVToolStripMenuItem.Click += new System.EventHandler(this.exportToCSVToolStripMenuItem_Click);
             // 
             // toolStripMenuItem1
             // 
@@ -515,7 +515,7 @@ namespace LotteryAnalysis
             // 
             this.exitToolStripMenuItem.Name = "exitToolStripMenuItem";
             resources.ApplyResources(this.exitToolStripMenuItem, "exitToolStripMenuItem");
-            this.exitToolStripMenuItem.Click += new System.EventHandler(this.btnExit_Click);
+            this.exitToolStripMenuItem.Click += new System.EventHandler(this.exitToolStripMenuItem_Click);
             // 
             // helpToolStripMenuItem
             // 

@@ -68,7 +68,7 @@ namespace LotteryAnalysis
             loading = false;
         }
 
-        private void btnImport_Click(object sender, EventArgs e)
+        private void importFromCSVToolStripMenuItem_Click(object sender, EventArgs e)
         {
             DialogResult result = openFileDialog1.ShowDialog();
             if (result == DialogResult.OK)
@@ -284,7 +284,7 @@ namespace LotteryAnalysis
             RefreshStatistics();
         }
 
-        private void btnExit_Click(object sender, EventArgs e)
+        private void exitToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Close();
         }
@@ -364,7 +364,7 @@ namespace LotteryAnalysis
                 row.Cells[0].Style.BackColor = Color.Empty;
         }
 
-        private void btnCSV_Click(object sender, EventArgs e)
+        private void exportToCSVToolStripMenuItem_Click(object sender, EventArgs e)
         {
             DialogResult result = saveFileDialog1.ShowDialog();
             if (result == DialogResult.OK)
