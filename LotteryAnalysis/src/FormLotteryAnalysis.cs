@@ -107,7 +107,7 @@ namespace LotteryAnalysis
                     }
                 }
                 reader.Close();
-                btnOrderedGames_Click(sender, e);
+                LoadImportedGames(sender, e);
             }
         }
 
@@ -254,7 +254,7 @@ namespace LotteryAnalysis
             completeStatRowBindingSource.ResetBindings(false);
         }
 
-        private void btnOrderedGames_Click(object sender, EventArgs e)
+        private void LoadImportedGames(object sender, EventArgs e)
         {
             if (dataset.Ordered.Rows.Count > 0)
                 dataset.Ordered.Clear();

@@ -64,7 +64,7 @@ namespace LotteryAnalysis.Tests
             DataSet1 dataset = Get<DataSet1>(form, "dataset");
             dataset.Games.AddGamesRow(10, new DateTime(2021, 1, 5), 60, 1, 30, 2, 45, 7);
             dataset.Games.AddGamesRow(11, new DateTime(2021, 1, 25), 3, 4, 5, 6, 8, 9);
-            Call(form, "btnOrderedGames_Click", form, EventArgs.Empty);
+            Call(form, "LoadImportedGames", form, EventArgs.Empty);
 
             DataGridView grid = Get<DataGridView>(form, "gridOrderedGames");
             Assert.Equal(new[] { 11, 10 }, Column(grid, 0));
