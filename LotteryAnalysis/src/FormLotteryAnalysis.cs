@@ -199,56 +199,56 @@ namespace LotteryAnalysis
         {
             txtLog.ResetText();
 
-            Statistics stat1 = new Statistics(lottery.Tickets);
+            Statistics overallStats = new Statistics(lottery.Tickets);
             txtLog.AppendText(
-                $"{ LotteryAnalysis.Properties.Resources.biggestTimeEver }: {stat1.MaxCounter}{ Environment.NewLine }");
+                $"{ LotteryAnalysis.Properties.Resources.biggestTimeEver }: {overallStats.MaxCounter}{ Environment.NewLine }");
             txtLog.AppendText(
-                $"{ LotteryAnalysis.Properties.Resources.smallestTimeEver }: {stat1.MinCounter}{ Environment.NewLine }");
+                $"{ LotteryAnalysis.Properties.Resources.smallestTimeEver }: {overallStats.MinCounter}{ Environment.NewLine }");
             txtLog.AppendText(
-                $"{ LotteryAnalysis.Properties.Resources.difference }: {stat1.MaxCounter - stat1.MinCounter}{ Environment.NewLine }");
+                $"{ LotteryAnalysis.Properties.Resources.difference }: {overallStats.MaxCounter - overallStats.MinCounter}{ Environment.NewLine }");
             txtLog.AppendText(
-                $"{ LotteryAnalysis.Properties.Resources.average }: {stat1.AvgCounter}{ Environment.NewLine }");
+                $"{ LotteryAnalysis.Properties.Resources.average }: {overallStats.AvgCounter}{ Environment.NewLine }");
             txtLog.AppendText(Environment.NewLine);
-            txtLog.AppendText($"{ LotteryAnalysis.Properties.Resources.doubles}: {stat1.Doubles}({ (double)stat1.Doubles / lottery.Tickets.Count:p2}){ Environment.NewLine }");
-            txtLog.AppendText($"{ LotteryAnalysis.Properties.Resources.triples}: {stat1.Triples}({ (double)stat1.Triples / lottery.Tickets.Count:p2}){ Environment.NewLine }");
-            txtLog.AppendText($"{ LotteryAnalysis.Properties.Resources.quadruples}: {stat1.Quadruples}({ (double)stat1.Quadruples / lottery.Tickets.Count:p2}){ Environment.NewLine }");
-            txtLog.AppendText($"{ LotteryAnalysis.Properties.Resources.quintuples}: {stat1.Quintuples}({ (double)stat1.Quintuples / lottery.Tickets.Count:p2}){ Environment.NewLine }");
+            txtLog.AppendText($"{ LotteryAnalysis.Properties.Resources.doubles}: {overallStats.Doubles}({ (double)overallStats.Doubles / lottery.Tickets.Count:p2}){ Environment.NewLine }");
+            txtLog.AppendText($"{ LotteryAnalysis.Properties.Resources.triples}: {overallStats.Triples}({ (double)overallStats.Triples / lottery.Tickets.Count:p2}){ Environment.NewLine }");
+            txtLog.AppendText($"{ LotteryAnalysis.Properties.Resources.quadruples}: {overallStats.Quadruples}({ (double)overallStats.Quadruples / lottery.Tickets.Count:p2}){ Environment.NewLine }");
+            txtLog.AppendText($"{ LotteryAnalysis.Properties.Resources.quintuples}: {overallStats.Quintuples}({ (double)overallStats.Quintuples / lottery.Tickets.Count:p2}){ Environment.NewLine }");
             txtLog.AppendText(Environment.NewLine);
             txtLog.AppendText(
-                $"{ LotteryAnalysis.Properties.Resources.largestDrought }: {stat1.LargestDrought} ({stat1.LargestDroughtNumber}){ Environment.NewLine }");
+                $"{ LotteryAnalysis.Properties.Resources.largestDrought }: {overallStats.LargestDrought} ({overallStats.LargestDroughtNumber}){ Environment.NewLine }");
             txtLog.AppendText(
-                $"{ LotteryAnalysis.Properties.Resources.mostCombos }: {stat1.LargestCombo} ({stat1.LargestComboNumber}){ Environment.NewLine }");
+                $"{ LotteryAnalysis.Properties.Resources.mostCombos }: {overallStats.LargestCombo} ({overallStats.LargestComboNumber}){ Environment.NewLine }");
 
             List<Ticket> last20 = new List<Ticket>();
             for (int i = 0; i < 20; i++)
                 if (i < lottery.Tickets.Count)
                     last20.Add(lottery.Tickets[i]);
-            Statistics stat2 = new Statistics(last20);
+            Statistics last20Stats = new Statistics(last20);
 
             completeStatTable = new List<CompleteStatRow>();
             for (int i = 0; i < 60; i++)
             {
-                CompleteStatRow row = new CompleteStatRow(stat1.Basic[i], stat2.Basic[i]);
+                CompleteStatRow row = new CompleteStatRow(overallStats.Basic[i], last20Stats.Basic[i]);
                 completeStatTable.Add(row);
             }
             CompleteStatRow.TotalGames = lottery.Tickets.Count;
 
-            List<CompleteStatRow> list2 = new List<CompleteStatRow>(completeStatTable);
-            list2.Sort(new CompleteStatRowComparer(3, SortOrder.Descending));
+            List<CompleteStatRow> byCounter20 = new List<CompleteStatRow>(completeStatTable);
+            byCounter20.Sort(new CompleteStatRowComparer(3, SortOrder.Descending));
             int rank20 = 1;
             double totalMaxDroughts = 0;
-            foreach (CompleteStatRow row in list2)
+            foreach (CompleteStatRow row in byCounter20)
             {
                 row.Last20Rank = rank20++;
                 row.HitChance = (double)row.Counter / CompleteStatRow.TotalGames;
                 totalMaxDroughts += row.MaxDroughts;
             }
 
-            totalMaxDroughts /= list2.Count;
+            totalMaxDroughts /= byCounter20.Count;
             txtLog.AppendText($"{ LotteryAnalysis.Properties.Resources.avgMaxDrought }: {totalMaxDroughts:f2}{ Environment.NewLine }");
             txtLog.AppendText(Environment.NewLine);
-            txtLog.AppendText($"{ LotteryAnalysis.Properties.Resources.overallEvens}: {stat1.EvensPercent:p2}{ Environment.NewLine }");
-            txtLog.AppendText($"{ LotteryAnalysis.Properties.Resources.overallOdds}: {stat1.OddsPercent:p2}{ Environment.NewLine }");
+            txtLog.AppendText($"{ LotteryAnalysis.Properties.Resources.overallEvens}: {overallStats.EvensPercent:p2}{ Environment.NewLine }");
+            txtLog.AppendText($"{ LotteryAnalysis.Properties.Resources.overallOdds}: {overallStats.OddsPercent:p2}{ Environment.NewLine }");
 
             completeStatRowBindingSource.DataSource = completeStatTable;
             completeStatRowBindingSource.ResetBindings(false);
@@ -260,15 +260,15 @@ namespace LotteryAnalysis
                 dataset.Ordered.Clear();
             foreach (DataSet1.GamesRow row in dataset.Games.Rows)
             {
-                List<int> l = new List<int>();
-                l.Add(row.Ten1);
-                l.Add(row.Ten2);
-                l.Add(row.Ten3);
-                l.Add(row.Ten4);
-                l.Add(row.Ten5);
-                l.Add(row.Ten6);
-                l.Sort();
-                dataset.Ordered.AddOrderedRow(row.Id, row.When, l[0], l[1], l[2], l[3], l[4], l[5]);
+                List<int> numbers = new List<int>();
+                numbers.Add(row.Ten1);
+                numbers.Add(row.Ten2);
+                numbers.Add(row.Ten3);
+                numbers.Add(row.Ten4);
+                numbers.Add(row.Ten5);
+                numbers.Add(row.Ten6);
+                numbers.Sort();
+                dataset.Ordered.AddOrderedRow(row.Id, row.When, numbers[0], numbers[1], numbers[2], numbers[3], numbers[4], numbers[5]);
             }
 
             lottery = new Model.Lottery();
@@ -436,9 +436,9 @@ namespace LotteryAnalysis
                 order = SortOrder.Descending;
             sortAscending = !sortAscending;
 
-            List<CompleteStatRow> list2 = new List<CompleteStatRow>(completeStatTable);
-            list2.Sort(new CompleteStatRowComparer(e.ColumnIndex, order));
-            completeStatRowBindingSource.DataSource = list2;
+            List<CompleteStatRow> sorted = new List<CompleteStatRow>(completeStatTable);
+            sorted.Sort(new CompleteStatRowComparer(e.ColumnIndex, order));
+            completeStatRowBindingSource.DataSource = sorted;
             completeStatRowBindingSource.ResetBindings(false);
         }
 
