@@ -61,9 +61,7 @@ namespace LotteryAnalysis
         /// </summary>
         private void btnAdd_Click(object sender, EventArgs e)
         {
-            bool done = doAdd();
-
-            if (done)
+            if (doAdd())
             {
                 // Setting OK lets a caller using ShowDialog tell an add from a cancel.
                 this.DialogResult = DialogResult.OK;
@@ -195,9 +193,7 @@ namespace LotteryAnalysis
         /// </summary>
         private void btnAddMore_Click(object sender, EventArgs e)
         {
-            bool done = doAdd();
-
-            if (done)
+            if (doAdd())
             {
                 // The fields are reset before TicketAdded is raised. Only this path raises the
                 // event; a plain Add closes with OK instead.

@@ -70,8 +70,7 @@ namespace LotteryAnalysis
 
         private void importFromCSVToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            DialogResult result = openFileDialog1.ShowDialog();
-            if (result == DialogResult.OK)
+            if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 dataset.Games.Clear();
                 Stream stream = openFileDialog1.OpenFile();
@@ -366,8 +365,7 @@ namespace LotteryAnalysis
 
         private void exportToCSVToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            DialogResult result = saveFileDialog1.ShowDialog();
-            if (result == DialogResult.OK)
+            if (saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 StreamWriter writer = new StreamWriter(saveFileDialog1.FileName);
                 try
@@ -402,8 +400,7 @@ namespace LotteryAnalysis
             AddTicketForm addForm = new AddTicketForm();
             addForm.Lottery = lottery;
             addForm.TicketAdded += this.AddTicketForm_TicketAdded;
-            DialogResult result = addForm.ShowDialog(this);
-            if (result == DialogResult.OK)
+            if (addForm.ShowDialog(this) == DialogResult.OK)
             {
                 SaveData();
                 ticketsBindingSource.ResetBindings(false);
@@ -487,8 +484,7 @@ namespace LotteryAnalysis
 
         private void btnPickupColor_Click(object sender, EventArgs e)
         {
-            DialogResult result = colorDialog1.ShowDialog();
-            if (result == DialogResult.OK)
+            if (colorDialog1.ShowDialog() == DialogResult.OK)
             {
                 selectedHighlightColor = colorDialog1.Color;
                 btnPickupColor.BackColor = selectedHighlightColor;
